@@ -1,0 +1,42 @@
+using System.Numerics;
+using BGL;
+using System.Runtime.InteropServices;
+
+namespace BGL_implementation______ {
+public partial struct ScanlineEdges
+      {
+	public void EnsureArray() {
+	// default(ScanlineEdges) leaves x null, so this is required before use.
+	if((object)x==null) x = new OneBasedIntBuffer();
+	                      }
+	
+	public ScanlineEdges() {
+		 EnsureArray();
+		
+	                            
+	}
+	
+	public ScanlineEdges Duplicate() { ScanlineEdges res = default(ScanlineEdges); res.EnsureArray();
+	                            res.m= m;
+		res.x= this.x.Clone(); return res; }
+	
+	public void CopyFrom(ScanlineEdges res) {   
+	m= res.m;
+		// Takes a copy of the source array, so later writes to either side stay separate.
+		this.x= res.x.Clone(); }
+	
+	public void PinMemory() {
+	GCHandle.Alloc(x);
+	                            
+		
+	                            }
+   
+       /// <summary>
+       /// Equal only when counts match and every stored element matches, including ones beyond m.
+       /// </summary>
+       public static bool operator ==(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return false; if(a.x.Clone() != b.x.Clone()) return false; return true; }
+    public static bool operator !=(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return true; if (a.x.Clone() != b.x.Clone()) return true; return false; }
+
+   
+      }
+}
