@@ -103,6 +103,16 @@ static BGL() {
 }
   }
 
+public struct tPoint
+   {
+public int x,
+           y;
+public void fj() {
+ x = 0;
+ y = 0;
+   }
+   }
+
 public class BglModuleAttribute : System.Attribute
    {
 public BglModuleAttribute() {

@@ -9,6 +9,7 @@ public partial class BGL_implementation______
    {
 public static int CurrentColor;
 public static int BackgroundColor;
+public static ScanlineTable YXbuf;
  
 public static void OnRelease()
 {}

@@ -7,6 +7,9 @@ using System.Collections.Generic;
 namespace BGL_implementation______ {
 public sealed partial class OneBasedIntBuffer: IEnumerable, IEnumerable<int>
       {
+	// At most this many crossings on one row: a polygon of n vertices makes at most n.
+	public const int UpperIndex = 100;
+	public int[] NullBasedArray;
 	public OneBasedIntBuffer() {
 	 // The array holds UpperIndex cells.
 	 NullBasedArray = new int [UpperIndex];

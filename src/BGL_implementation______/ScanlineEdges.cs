@@ -5,6 +5,9 @@ using System.Runtime.InteropServices;
 namespace BGL_implementation______ {
 public partial struct ScanlineEdges
       {
+	// m crossings on the row, held in x[1..m].
+	public int m;
+	public OneBasedIntBuffer x;
 	public void EnsureArray() {
 	// default(ScanlineEdges) leaves x null, so this is required before use.
 	if((object)x==null) x = new OneBasedIntBuffer();

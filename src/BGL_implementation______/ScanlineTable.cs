@@ -6,6 +6,7 @@ using System.Collections.Generic;
 namespace BGL_implementation______ {
 public sealed partial class ScanlineTable: IEnumerable, IEnumerable<ScanlineEdges>
       {
+	public ScanlineEdges[] NullBasedArray;
 	public ScanlineTable() {
 	 // One crossing list per row, 600 rows.
 	 NullBasedArray = new ScanlineEdges [600];

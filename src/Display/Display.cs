@@ -10,6 +10,7 @@ namespace Display {
 [DisplayModule]
 public partial class Display
    {
+public static tLBuffer LB;
 public static void OnInitialize() {
    }
 /// <summary>

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 namespace Display {
 public sealed partial class tLBuffer: IEnumerable, IEnumerable<int>
       {
+	public int[] NullBasedArray;
 	public tLBuffer() {
 	 // 540000 = 900 columns by 600 rows.
 	 NullBasedArray = new int [540000];

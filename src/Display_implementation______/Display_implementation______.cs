@@ -19,6 +19,18 @@ public static System.Drawing.Graphics Graphics;
 /// </summary>
 public static System.Drawing.Bitmap Bitmap;
 public static IntPtr ptr;
+
+/// <summary>
+/// Joins the pixel buffer to the window: Bitmap is laid over the pinned LB array, so every FillLB
+/// shows in it with no copy, and Graphics is the graphics window's buffer.
+/// </summary>
+public static void hp() {
+ ptr = System.Runtime.InteropServices.GCHandle.Alloc(Display.Display.LB.NullBasedArray, System.Runtime.InteropServices.GCHandleType.Pinned).AddrOfPinnedObject();
+ Bitmap = new System.Drawing.Bitmap(900, 600, 900*4, System.Drawing.Imaging.PixelFormat.Format32bppRgb, ptr);
+ Graphics = GraphABC.GraphABC.BufferGraphics;
+ // The bitmap's top byte is zero; copying rather than blending keeps the true colours.
+ Graphics.CompositingMode = CompositingMode.SourceCopy;
+   }
  
  public static void OnShutdown() {
    }

@@ -47,6 +47,16 @@ public static void InitializeRuntime() {
   
 public static void OnTeardown() {
 }
+
+[STAThread]
+public static void Main() {
+ OnStartup();
+ InitializeRuntime();
+ DrawDemoPolygon();
+ // Runs the graphics window until the user closes it.
+ System.Windows.Forms.Application.Run(GraphABC.GraphABC.MainForm);
+ OnTeardown();
+}
   }
 
 public class TestModuleAttribute : System.Attribute
