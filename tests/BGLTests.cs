@@ -19,8 +19,7 @@ public class BGLTests
     static void Fill(BGL.tPoint[] p)
     {
         Test.Test.InitializeRuntime();
-        BGL.BGL.SetBkColor(White);
-        BGL.BGL.ClearDevice();
+        BGL_implementation______.BGL_implementation______.InitializeCanvas();
         BGL.BGL.SetColor(BGL.BGL.Red);
         BGL.BGL.FillPoly(p.Length, p);
     }
