@@ -28,8 +28,9 @@ public partial struct ScanlineEdges
 		// Takes a copy of the source array, so later writes to either side stay separate.
 		this.x= res.x.Clone(); }
 	
-	public void PinMemory() {
-	GCHandle.Alloc(x);
+	// Holds x until the caller frees the handle returned.
+	public GCHandle PinMemory() {
+	return GCHandle.Alloc(x);
 	                            
 		
 	                            }
