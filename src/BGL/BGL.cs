@@ -44,7 +44,7 @@ int ymin,
 
 		    
  // Clears crossing counts only for rows the polygon spans; rows must stay within 0..599.
- for (y=ymin; y<=_for0_to; ++y) BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y-0].m = 0; };  
+ for (y=ymin; y<=_for0_to; ++y) BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y].m = 0; };  
  j = n-1;
  { var _for2_to = n-1;
 
@@ -63,16 +63,16 @@ int ymin,
  // Crossings are sorted, then filled pairwise; with four crossings, spans are x1..x2 and x3..x4.
  for (y=ymin; y<=_for3_to; ++y)
        {
-        var a = BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y-0];
+        var a = BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y];
         BGL_implementation______.BGL_implementation______.Sort(ref a);
         i = 1;
         while (i<a.m)
           {
-           HLine(a.x.NullBasedArray[i-1],y,a.x.NullBasedArray[i+1-1]);
+           HLine(a.x.NullBasedArray[i-1],y,a.x.NullBasedArray[i]);
            i = i+2;
           }
         // Writes the sorted copy back, since a is a separate struct value.
-        BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y-0] = a;
+        BGL_implementation______.BGL_implementation______.YXbuf.NullBasedArray[y] = a;
        }};  
    }
    

@@ -41,8 +41,8 @@ public static void Edge (int   x1,   int   y1,   int   x2,   int   y2) {
     {
      t = t+1;
      x = x+m;
-     YXbuf.NullBasedArray[t-0].m = YXbuf.NullBasedArray[t-0].m+1;
-     YXbuf.NullBasedArray[t-0].x.NullBasedArray[YXbuf.NullBasedArray[t-0].m-1] = PABCSystem.PABCSystem.Round(x);
+     YXbuf.NullBasedArray[t].m = YXbuf.NullBasedArray[t].m+1;
+     YXbuf.NullBasedArray[t].x.NullBasedArray[YXbuf.NullBasedArray[t].m-1] = PABCSystem.PABCSystem.Round(x);
     }  
    }   
    
@@ -65,10 +65,10 @@ public static void Sort (ref ScanlineEdges      a) {
 		    
                                  while (k>0 && r<a.x.NullBasedArray[k-1])
                                    {
-                                    a.x.NullBasedArray[k+1-1] = a.x.NullBasedArray[k-1];
+                                    a.x.NullBasedArray[k] = a.x.NullBasedArray[k-1];
                                     k = k-1;
                                    };
-                                 a.x.NullBasedArray[k+1-1] = r;
+                                 a.x.NullBasedArray[k] = r;
                                }}
    }  
    

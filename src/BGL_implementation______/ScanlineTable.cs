@@ -28,11 +28,11 @@ public sealed partial class ScanlineTable: IEnumerable, IEnumerable<ScanlineEdge
     /// Returns a reference, so a caller can change the stored row in place.
     /// </summary>
     internal ref ScanlineEdges get_val(int param) {
-      return ref this.NullBasedArray[param-0];
+      return ref this.NullBasedArray[param];
     }
     internal void set_val(int left, ScanlineEdges  right) {
       // Copies rather than aliases the incoming array.
-      this.NullBasedArray[left-0].CopyFrom(right);
+      this.NullBasedArray[left].CopyFrom(right);
     }
     
       

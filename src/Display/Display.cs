@@ -23,7 +23,7 @@ public static void FillLB (int   start,
  { var _for0_to = start+count-1;
 
 		    
- for (int a=start; a<=_for0_to; ++a) LB.NullBasedArray[a-0] = value;};    
+ for (int a=start; a<=_for0_to; ++a) LB.NullBasedArray[a] = value;};    
    }
                       
 public static void Draw () {

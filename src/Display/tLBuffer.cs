@@ -19,8 +19,8 @@ public sealed partial class tLBuffer: IEnumerable, IEnumerable<int>
 	public tLBuffer Clone() { tLBuffer res = new tLBuffer();  NullBasedArray.CopyTo(res.NullBasedArray, 0); return res; }
  [System.Runtime.CompilerServices.IndexerName("index")]
     internal int this[int param] {
-      get { return this.NullBasedArray[param-0]; }
-      set { this.NullBasedArray[param-0] = value; }
+      get { return this.NullBasedArray[param]; }
+      set { this.NullBasedArray[param] = value; }
     }
     
     public System.Collections.IEnumerator GetEnumerator()
