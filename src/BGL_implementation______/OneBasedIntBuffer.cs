@@ -17,10 +17,10 @@ public sealed partial class OneBasedIntBuffer: IEnumerable, IEnumerable<int>
 	
 	public OneBasedIntBuffer Clone() { OneBasedIntBuffer res = new OneBasedIntBuffer();   NullBasedArray.CopyTo(res.NullBasedArray, 0); return res; }
  [System.Runtime.CompilerServices.IndexerName("index")]
-    internal int this[int param] {
+    internal int this[int index] {
       // One-based: index 1 maps to cell 0.
-      get { return this.NullBasedArray[param-1]; }
-      set { this.NullBasedArray[param-1] = value; }
+      get { return this.NullBasedArray[index-1]; }
+      set { this.NullBasedArray[index-1] = value; }
     }
     
     /// <summary>

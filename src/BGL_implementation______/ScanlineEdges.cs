@@ -23,10 +23,10 @@ public partial struct ScanlineEdges
 	                            res.m= m;
 		res.x= this.x.Clone(); return res; }
 	
-	public void CopyFrom(ScanlineEdges res) {   
-	m= res.m;
+	public void CopyFrom(ScanlineEdges source) {   
+	m= source.m;
 		// Takes a copy of the source array, so later writes to either side stay separate.
-		this.x= res.x.Clone(); }
+		this.x= source.x.Clone(); }
 	
 	// Holds x until the caller frees the handle returned.
 	public GCHandle PinMemory() {

@@ -27,12 +27,12 @@ public sealed partial class ScanlineTable: IEnumerable, IEnumerable<ScanlineEdge
     /// <summary>
     /// Returns a reference, so a caller can change the stored row in place.
     /// </summary>
-    internal ref ScanlineEdges get_val(int param) {
-      return ref this.NullBasedArray[param];
+    internal ref ScanlineEdges get_val(int index) {
+      return ref this.NullBasedArray[index];
     }
-    internal void set_val(int left, ScanlineEdges  right) {
+    internal void set_val(int index, ScanlineEdges  value) {
       // Copies rather than aliases the incoming array.
-      this.NullBasedArray[left].CopyFrom(right);
+      this.NullBasedArray[index].CopyFrom(value);
     }
     
       

@@ -18,9 +18,9 @@ public sealed partial class tLBuffer: IEnumerable, IEnumerable<int>
 	/// </summary>
 	public tLBuffer Clone() { tLBuffer res = new tLBuffer();  NullBasedArray.CopyTo(res.NullBasedArray, 0); return res; }
  [System.Runtime.CompilerServices.IndexerName("index")]
-    internal int this[int param] {
-      get { return this.NullBasedArray[param]; }
-      set { this.NullBasedArray[param] = value; }
+    internal int this[int index] {
+      get { return this.NullBasedArray[index]; }
+      set { this.NullBasedArray[index] = value; }
     }
     
     public System.Collections.IEnumerator GetEnumerator()
