@@ -19,7 +19,7 @@ public partial struct ScanlineEdges
 	                            
 	}
 	
-	public ScanlineEdges Duplicate() { ScanlineEdges res = default(ScanlineEdges); res.EnsureArray();
+	public ScanlineEdges Duplicate() { ScanlineEdges res = default(ScanlineEdges);
 	                            res.m= m;
 		res.x= this.x.Clone(); return res; }
 	
@@ -38,8 +38,8 @@ public partial struct ScanlineEdges
        /// <summary>
        /// Equal only when counts match and every stored element matches, including ones beyond m.
        /// </summary>
-       public static bool operator ==(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return false; if(a.x.Clone() != b.x.Clone()) return false; return true; }
-    public static bool operator !=(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return true; if (a.x.Clone() != b.x.Clone()) return true; return false; }
+       public static bool operator ==(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return false; if(a.x != b.x) return false; return true; }
+    public static bool operator !=(ScanlineEdges a, ScanlineEdges b) { if (a.m != b.m) return true; if (a.x != b.x) return true; return false; }
 
    
       }

@@ -49,8 +49,8 @@ public sealed partial class ScanlineTable: IEnumerable, IEnumerable<ScanlineEdge
    /// <summary>
    /// Compares rows by crossing count and contents.
    /// </summary>
-   public static bool operator ==  (ScanlineTable a, ScanlineTable b) { for(int i = 0; i<600; i++){if(a.NullBasedArray[i].Duplicate()!=b.NullBasedArray[i].Duplicate()) return false;} return true; }
-            public static bool operator !=  (ScanlineTable a, ScanlineTable b) { for(int i = 0; i<600; i++){if(a.NullBasedArray[i].Duplicate()!=b.NullBasedArray[i].Duplicate()) return true;} return false; }
+   public static bool operator ==  (ScanlineTable a, ScanlineTable b) { for(int i = 0; i<600; i++){if(a.NullBasedArray[i]!=b.NullBasedArray[i]) return false;} return true; }
+            public static bool operator !=  (ScanlineTable a, ScanlineTable b) { for(int i = 0; i<600; i++){if(a.NullBasedArray[i]!=b.NullBasedArray[i]) return true;} return false; }
 
 	   
         }
